@@ -43,8 +43,8 @@ namespace testgrid
                     "friends_photos",
                 };
 
-                var logoutUrl = "https://www.facebook.com/connect/login_success.html";
-                var redirectUri = new Uri(logoutUrl);
+                var redirectUrl = "https://www.facebook.com/connect/login_success.html";
+                var redirectUri = new Uri(redirectUrl);
 
                 var fb = new FacebookClient() { AppId = appId };
 
@@ -52,7 +52,7 @@ namespace testgrid
                 parameters.Add("client_id", appId);
                 parameters.Add("response_type", "token");
                 parameters.Add("display", "popup");
-                parameters.Add("redirect_uri", logoutUrl);
+                parameters.Add("redirect_uri", redirectUrl);
 
                 if (scope != null && scope.Length > 0)
                 {
@@ -78,28 +78,28 @@ namespace testgrid
                     FacebookOAuthResult authResult;
                     // With response_type "token", the access token comes back in the final URL the
                     // broker reports, so it is parsed from there.
-                    authResult = fb.ParseOAuthCallbackUrl(new Uri(result.ResponseData.ToString()));
+                    authResult = fb.ParseOAuthCallbackUrl(new Uri(result.ResponseData));
                     var token = authResult.AccessToken;
 
-                    var graspClient = new FacebookClient(token);
+                    var graphClient = new FacebookClient(token);
 
 
-                    dynamic albumdata = await graspClient.GetTaskAsync("/me/albums");
+                    dynamic albumdata = await graphClient.GetTaskAsync("/me/albums");
                     var dataSource = new DataSource();
 
                     foreach (dynamic album in albumdata.data)
                     {
                         // Photos are fetched with one request per album, one album at a time.
-                        dynamic photodata = await graspClient.GetTaskAsync(album.id + "/photos");
-                        var pics = "";
+                        dynamic photodata = await graphClient.GetTaskAsync(album.id + "/photos");
+                        var cover = "";
                         // Only the first photo is read here, and it becomes the album cover; an
                         // album with no photos keeps an empty cover string.
                         foreach (dynamic photo in photodata.data)
                         {
-                            pics = photo.source;
+                            cover = photo.source;
                             break;
                         }
-                        var a = new Album(album.name, pics);
+                        var a = new Album(album.name, cover);
                         foreach (dynamic photo in photodata.data)
                         {
                             a.Photos.Add(new Photo("", photo.source, a));
