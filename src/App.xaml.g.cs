@@ -31,8 +31,6 @@ namespace testgrid
         /// <param name="args">Details about the launch request and process.</param>
         protected override void OnLaunched(global::Windows.ApplicationModel.Activation.LaunchActivatedEventArgs args)
         {
-            var dataSource = new Data.DataSource();
-
             var rootFrame = new global::Windows.UI.Xaml.Controls.Frame();
             rootFrame.Navigate(typeof(LoginPage));
             global::Windows.UI.Xaml.Window.Current.Content = rootFrame;
@@ -73,7 +71,7 @@ namespace testgrid
         #endregion
         #region IXamlMetadataProvider
 
-        /// <summary
+        /// <summary>
         /// GetXamlType(Type)
         /// </summary>
         public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
@@ -85,7 +83,7 @@ namespace testgrid
             return _provider.GetXamlTypeByType(type);
         }
 
-        /// <summary
+        /// <summary>
         /// GetXamlType(String)
         /// </summary>
         public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string typeName)
@@ -97,7 +95,7 @@ namespace testgrid
             return _provider.GetXamlTypeByName(typeName);
         }
 
-        /// <summary
+        /// <summary>
         /// GetXmlnsDefinitions()
         /// </summary>
         public global::Windows.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions()
