@@ -58,7 +58,6 @@ namespace testgrid
                 {
                     global::Windows.UI.Xaml.FrameworkElement element1 = (global::Windows.UI.Xaml.FrameworkElement)target;
                     element1.Loaded += this.StartLayoutUpdates;
-                    element1 = (global::Windows.UI.Xaml.FrameworkElement)target;
                     element1.Unloaded += this.StopLayoutUpdates;
                 }
                 break;
